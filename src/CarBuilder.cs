@@ -231,8 +231,8 @@ public class CarBuilder : MonoBehaviour
 
 
 /// <summary>
-/// This is the catalogue for one car. Entry names must match the built unit names exactly,
-/// including any ":" or "+" suffix. Dependencies are separated by '|'.
+/// This is the catalogue for one car. Entry names keep their ":" and "+" suffixes, and the name
+/// before them must match the built unit name exactly. Dependencies are separated by '|'.
 /// </summary>
 public class Car_1 : CarData
 {
@@ -267,7 +267,7 @@ public class Car_1 : CarData
 		mUnits.Add( new UnitData( "T1_K3_SzczekaB:KH2", "Z", "T1_K3_BebenHamulcowy", "KLMN", 1, 300, WrenchState.Normal_10, "T1K39", TranslateState.PartK2, "T1_K_SzczekaB" ) );
 		mUnits.Add( new UnitData( "T1_K4_AmortyzatorT", "Y", string.Empty, "O", 4, 300, WrenchState.Socket_17, "T1K41", TranslateState.PartK7, "T1_K_AmortyzatorT" ) );
 		mUnits.Add( new UnitData( "T1_K4_BebenHamulcowy:BH2", "X", "T1_K4_KoloW", "JKMN", 2, 250, WrenchState.Normal_14, "T1K42", TranslateState.PartK4, "T1_K_BebenHamulcowy" ) );
-		mUnits.Add( new UnitData( "T1_K4_CylinderHamulcowy:CH2", "X", "T1_K3_BebenHamulcowy|T1_K3_SzczekaA|T1_K3_SzczekaB", "JKMN", 1, 100, WrenchState.Normal_8, "T1K43", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
+		mUnits.Add( new UnitData( "T1_K4_CylinderHamulcowy:CH2", "X", "T1_K4_BebenHamulcowy|T1_K4_SzczekaA|T1_K4_SzczekaB", "JKMN", 1, 100, WrenchState.Normal_8, "T1K43", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
 		mUnits.Add( new UnitData( "T1_K4_Kolo", "-X", string.Empty, "J", 1, 2500, WrenchState.Socket_19, "T1K44", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K4_KoloW+RD", "-X", "T1_K4_Kolo", "J", 1, 2500, WrenchState.Socket_19, "T1K45", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K4_SilownikHamulcaT:SHT1", "-X", string.Empty, "KMN", 3, 200, WrenchState.Normal_12, "T1K47", TranslateState.PartK9, "T1_K_SilownikHamulcaT" ) );
@@ -275,7 +275,7 @@ public class Car_1 : CarData
 		mUnits.Add( new UnitData( "T1_K4_SzczekaB:KH2", "Z", "T1_K4_BebenHamulcowy", "JKMN", 1, 300, WrenchState.Normal_10, "T1K49", TranslateState.PartK2, "T1_K_SzczekaB" ) );
 		mUnits.Add( new UnitData( "T1_K5_AmortyzatorT", "Y", string.Empty, "O", 4, 300, WrenchState.Socket_17, "T1K51", TranslateState.PartK7, "T1_K_AmortyzatorT" ) );
 		mUnits.Add( new UnitData( "T1_K5_BebenHamulcowy:BH3", "X", "T1_K5_KoloW", "KLMN", 2, 250, WrenchState.Normal_14, "T1K52", TranslateState.PartK4, "T1_K_BebenHamulcowy" ) );
-		mUnits.Add( new UnitData( "T1_K5_CylinderHamulcowy:CH3", "X", "T1_K3_BebenHamulcowy|T1_K3_SzczekaA|T1_K3_SzczekaB", "KLMN", 1, 100, WrenchState.Normal_8, "T1K53", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
+		mUnits.Add( new UnitData( "T1_K5_CylinderHamulcowy:CH3", "X", "T1_K5_BebenHamulcowy|T1_K5_SzczekaA|T1_K5_SzczekaB", "KLMN", 1, 100, WrenchState.Normal_8, "T1K53", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
 		mUnits.Add( new UnitData( "T1_K5_Kolo", "-X", string.Empty, "L", 1, 2500, WrenchState.Socket_19, "T1K54", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K5_KoloW+RD", "X", "T1_K5_Kolo", "L", 1, 2500, WrenchState.Socket_19, "T1K55", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K5_SilownikHamulcaT:SHT2", "-X", string.Empty, "LMN", 3, 200, WrenchState.Normal_12, "T1K57", TranslateState.PartK9, "T1_K_SilownikHamulcaT" ) );
@@ -283,7 +283,7 @@ public class Car_1 : CarData
 		mUnits.Add( new UnitData( "T1_K5_SzczekaB:KH3", "Z", "T1_K5_BebenHamulcowy", "KLMN", 1, 300, WrenchState.Normal_10, "T1K59", TranslateState.PartK2, "T1_K_SzczekaB" ) );
 		mUnits.Add( new UnitData( "T1_K6_AmortyzatorT", "Y", string.Empty, "O", 4, 300, WrenchState.Socket_17, "T1K61", TranslateState.PartK7, "T1_K_AmortyzatorT" ) );
 		mUnits.Add( new UnitData( "T1_K6_BebenHamulcowy:BH3", "X", "T1_K6_KoloW", "JKMN", 2, 250, WrenchState.Normal_14, "T1K62", TranslateState.PartK4, "T1_K_BebenHamulcowy" ) );
-		mUnits.Add( new UnitData( "T1_K6_CylinderHamulcowy:CH3", "X", "T1_K3_BebenHamulcowy|T1_K3_SzczekaA|T1_K3_SzczekaB", "JKMN", 1, 100, WrenchState.Normal_8, "T1K63", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
+		mUnits.Add( new UnitData( "T1_K6_CylinderHamulcowy:CH3", "X", "T1_K6_BebenHamulcowy|T1_K6_SzczekaA|T1_K6_SzczekaB", "JKMN", 1, 100, WrenchState.Normal_8, "T1K63", TranslateState.PartK5, "T1_K_CylinderHamulcowy" ) );
 		mUnits.Add( new UnitData( "T1_K6_Kolo", "-X", string.Empty, "J", 1, 2500, WrenchState.Socket_19, "T1K64", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K6_KoloW+RD", "-X", "T1_K6_Kolo", "J", 1, 2500, WrenchState.Socket_19, "T1K65", TranslateState.PartK3, "T1_K_Kolo" ) );
 		mUnits.Add( new UnitData( "T1_K6_SilownikHamulcaT:SHT2", "-X", string.Empty, "KMN", 3, 200, WrenchState.Normal_12, "T1K67", TranslateState.PartK9, "T1_K_SilownikHamulcaT" ) );
@@ -307,14 +307,14 @@ public class Car_1 : CarData
 		mUnits.Add( new UnitData( "T1_S_PasekKlinowy", "-Z", "T1_S_NapinaczPaska", "EGH", 2, 150, "T1S12", TranslateState.PartS11, "T1_S_PasekKlinowy" ) );
 		mUnits.Add( new UnitData( "T1_S_PompaWody", "-Z", "T1_S_PasekKlinowy", "GH", 5, 500, WrenchState.Normal_10, "T1S13", TranslateState.PartS12, "T1_S_PompaWody" ) );
 		mUnits.Add( new UnitData( "T1_S_RolkaProwadzaca", "-Z", "T1_S_PasekKlinowy", "EGH", 4, 300, "T1S14", TranslateState.PartS13, "T1_S_RolkaProwadzaca" ) );
-		mUnits.Add( new UnitData( "T1_S_Rozrusznik", "-Y", string.Empty, "ABCD", 8, 500, WrenchState.Normal_10, "T1S15", TranslateState.PartS14, "T1_S_Rozrusznik" ) );
+		mUnits.Add( new UnitData( "T1_S_Rozrusznik", "-Y", string.Empty, "ABCD", 8, 500, WrenchState.Normal_10, "T1S15", TranslateState.PartS36, "T1_S_Rozrusznik" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraChlodnicyWodnejA1", "-Z", string.Empty, "EH", 4, 100, "T1S16", TranslateState.PartS14, "T1_S_RuraChlodnicyWodnejA1" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraChlodnicyWodnejA2", "Z", "T1_S_FiltrPowietrza", "EH", 4, 120, "T1S17", TranslateState.PartS15, "T1_S_RuraChlodnicyWodnejA2" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraChlodnicyWodnejB", "-Y", string.Empty, "EH", 4, 150, "T1S18", TranslateState.PartS16, "T1_S_RuraChlodnicyWodnejB" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraDolotPow", "Y", "T1_S_RuraChlodnicyWodnejA2", "H", 6, 200, "T1S19", TranslateState.PartS17, "T1_S_RuraDolotPow" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraSsacaTurbo", "Y", string.Empty, "EHG", 5, 300, "T1S20", TranslateState.PartS18, "T1_S_RuraSsacaTurbo" ) );
 		mUnits.Add( new UnitData( "T1_S_RuraWydechowaA", "Z", "T1_S_FiltrSpalin", "RSTWXYZ", 2, 200, "T1S21", TranslateState.PartS19, "T1_S_RuraWydechowaA" ) );
-		mUnits.Add( new UnitData( "T1_S_RuraWydechowaB", "X", string.Empty, "EH", 2, 100, "RSTWXYZ", TranslateState.PartS20, "T1_S_RuraWydechowaB" ) );
+		mUnits.Add( new UnitData( "T1_S_RuraWydechowaB", "X", string.Empty, "EH", 2, 100, "T1S22", TranslateState.PartS20, "T1_S_RuraWydechowaB" ) );
 		mUnits.Add( new UnitData( "T1_S_SkrzyniaBiegow", "Z", string.Empty, "F", 10, 6000, WrenchState.Normal_14, "T1S23", TranslateState.PartS21, "T1_S_SkrzyniaBiegow" ) );
 		mUnits.Add( new UnitData( "T1_S_SprzegloKompresoraSprezarki", "-Z", "T1_S_PasekKlinowy", "EH", 6, 200, WrenchState.Normal_10, "T1S24", TranslateState.PartS22, "T1_S_SprzegloKompresoraSprezarki" ) );
 		mUnits.Add( new UnitData( "T1_S_Turbosprezarka", "-X", "T1_S_RuraWydechowaA|T1_S_RuraDolotPow|T1_S_RuraSsacaTurbo", "EH", 7, 400, WrenchState.Normal_10, "T1S25", TranslateState.PartS23, "T1_S_Turbosprezarka" ) );

@@ -2,18 +2,11 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Base type for a truck model; derived classes fill mUnits in their constructors and registration
-/// into mList happens outside this class.
+/// Base type for a truck model; derived classes fill mUnits in their constructors and Init
+/// registers them into mList.
 /// </summary>
-public class CarData
+public partial class CarData
 {
-    public static List<CarData> mList = new List<CarData>();
-
-    public List<UnitData> mUnits = new List<UnitData>();
-
-    public CarState mType;
-    public string mTypeName = "Car_0";
-
     /// <summary>
     /// This is a linear search that returns the first match, or null when the model is not
     /// registered, so callers must check for null.
@@ -29,7 +22,7 @@ public class CarData
         return null;
     }
     /// <summary>
-    /// This match is exact and case-sensitive on mTypeName; the default "Car_0" applies only to a
+    /// This match is exact and case-sensitive on mTypeName; the default empty name applies only to a
     /// model whose constructor does not set it.
     /// </summary>
     public static CarData GetData(string name)

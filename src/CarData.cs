@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Describes one car and its catalogue. All definitions live in the static mList.
 /// </summary>
-public class CarData
+public partial class CarData
 {
 	public int mPrice;
 	public CarState mType = CarState.None;

@@ -12,7 +12,7 @@ public class Localization
     public static string[] mText = null;
 
     /// <summary>
-    /// Raw index lookup with no bounds check. The index must lie in 0 to TranslateState.max minus
+    /// Raw index lookup with no bounds check. The index must lie in 0 to TranslateState.Count minus
     /// 1.
     /// </summary>
     public static string Get(int index)
@@ -57,10 +57,10 @@ public class Localization
     /// </summary>
     private static void Prepare(SystemLanguage language)
     {
-        mText = new string[(int)TranslateState.max];
+        mText = new string[(int)TranslateState.Count];
         // "???" marks an entry that no language class filled. Test treats it as a missing
         // translation.
-        for (int n = 0; n < (int)TranslateState.max; n++)
+        for (int n = 0; n < (int)TranslateState.Count; n++)
         {
             mText[n] = "???";
         }
@@ -88,6 +88,9 @@ public class Localization
                 break;
             case SystemLanguage.Spanish:
                 LocalizationSpanish.Prepare();
+                break;
+            case SystemLanguage.Italian:
+                LocalizationItalian.Prepare();
                 break;
             default:
                 LocalizationEnglish.Prepare();
@@ -118,7 +121,7 @@ public class Localization
         // Prepare replaces mText with a new array. Copying now keeps a fixed Polish snapshot while
         // later Prepare calls rebuild the table.
         Prepare(SystemLanguage.Polish);
-        string[] baseText = new string[(int)TranslateState.max];
+        string[] baseText = new string[(int)TranslateState.Count];
         mText.CopyTo(baseText, 0);
 
         TestEndLine(SystemLanguage.English, baseText);
@@ -138,7 +141,7 @@ public class Localization
     private static void Test(SystemLanguage language)
     {
         Prepare(language);
-        for (int n = 0; n < (int)TranslateState.max; n++)
+        for (int n = 0; n < (int)TranslateState.Count; n++)
         {
             if (mText[n] == "???" || (mText[n] == string.Empty && n != 0))
             {
@@ -155,7 +158,7 @@ public class Localization
     {
         Prepare(language);
         char c1, c2;
-        for (int n = 0; n < (int)TranslateState.max; n++)
+        for (int n = 0; n < (int)TranslateState.Count; n++)
         {
             // Empty texts have no last character, so they are skipped. baseText entries are
             // indexed without such a check and must not be empty.

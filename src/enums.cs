@@ -454,3 +454,12 @@ public enum WrenchState
 	Socket_17,
 	Socket_19
 }
+/// <summary>
+/// The truck models; each has its CarData class named as the member.
+/// </summary>
+public enum CarState
+{
+	Car_1,
+	Car_2,
+	None
+}

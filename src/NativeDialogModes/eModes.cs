@@ -1,4 +1,3 @@
-using IFacebook;
 using UnityEngine;
 
 namespace NativeDialogModes
