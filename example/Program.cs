@@ -15,6 +15,7 @@ public class Program
 
         Console.WriteLine(Localization.Get(TranslateState.Loading));
         foreach (CarData car in CarData.mList)
-            Console.WriteLine(car.mTypeName + ": " + car.mUnits.Count + " units, " + car.mParts.Count + " parts, price " + car.mPrice);
+            Console.WriteLine(car.mTypeName + ": " + car.mUnits.Count + " units, " + car.mParts.Count + " parts, price " + car.mPrice
+                + (Career.CheckLicenceBought(car.mType) ? ", licence owned" : ", licence not owned"));
     }
 }

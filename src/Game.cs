@@ -1,7 +1,8 @@
 using UnityEngine;
 
 /// <summary>
-/// The script the scene holds, that the engine calls first: Awake loads the game's texts and data.
+/// The script the scene holds, that the engine calls first: Awake loads the game's texts, data and
+/// career.
 /// </summary>
 public class Game : MonoBehaviour
 {
@@ -9,6 +10,10 @@ public class Game : MonoBehaviour
     {
         Localization.Init();
         CarData.Init();
+        LicenceData.Init();
+        ToolData.Init();
+        Career.Init();
+        Career.Load();
         Content.Init();
         gameObject.AddComponent<Snap>();
     }

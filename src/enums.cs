@@ -463,3 +463,12 @@ public enum CarState
 	Car_2,
 	None
 }
+/// <summary>
+/// One licence a truck model; a truck can be repaired once its licence is bought.
+/// </summary>
+public enum LicenceState
+{
+	Licence_1,
+	Licence_2,
+	None
+}

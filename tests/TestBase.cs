@@ -7,7 +7,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts from a clear scene, a desktop player in English, and empty game lists.
+/// Each test starts from a clear scene, a desktop player in English, an empty data folder and
+/// empty game lists.
 /// </summary>
 public abstract class TestBase : IDisposable
 {
@@ -19,10 +20,22 @@ public abstract class TestBase : IDisposable
         Host.SetEditor(false);
         CarData.mList.Clear();
         CarColors.mColors.Clear();
+        LicenceData.mList.Clear();
+        ToolData.mList.Clear();
+        Career.mLicences.Clear();
+        Career.mTools.Clear();
+        Career.mToolboxSet = 1;
+        Career.mVulcanizationSet = 1;
+        mDataPath = Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid().ToString("N"));
+        Host.SetDataPath(mDataPath);
     }
+
+    protected string mDataPath;
 
     public virtual void Dispose()
     {
+        if (Directory.Exists(mDataPath))
+            Directory.Delete(mDataPath, true);
     }
 
     /// <summary>
