@@ -472,3 +472,11 @@ public enum LicenceState
 	Licence_2,
 	None
 }
+/// <summary>
+/// The interface's sounds; each plays the clip named as the member.
+/// </summary>
+public enum SoundType
+{
+	Tap,
+	Popup
+}
