@@ -12,4 +12,12 @@ public class Unit : MonoBehaviour
     public Vector3 mBaseRotation;
     public List<Unit> mChilds = new List<Unit>();
     public List<Unit> mParents = new List<Unit>();
+
+    /// <summary>
+    /// Turns the unit's collision collider on or off, so it can or cannot be tapped.
+    /// </summary>
+    public void SetCollider(bool enabled)
+    {
+        mCollision.GetComponent<Collider>().enabled = enabled;
+    }
 }

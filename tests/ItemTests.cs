@@ -8,50 +8,25 @@ public class ItemTests : TestBase
     {
         CarData.Init();
         Localization.Init();
-        Order.mList.Clear();
         Host.Register("Sounds/Tap", new AudioClip());
         Host.Register("UI/Units/T1_K_Kolo", new Sprite());
         GameObject picture = new GameObject("UICar_1", typeof(RectTransform));
-        Add<Image>(picture.transform, "Mask");
+        Scene.Add<Image>(picture.transform, "Mask");
         Host.Register("UI/Items/UICar_1", picture);
         Content.Init();
 
-        // The scene is laid out first and woken as a whole, as a loaded scene is.
-        GameObject canvas = new GameObject("CanvasInterface");
-        canvas.SetActive(false);
-        Add<Text>(Add<PanelAuction>(canvas.transform, "PanelAuction").transform, "Price");
-        Add<PanelMissingChoose>(canvas.transform, "PanelMissingChoose");
-        canvas.AddComponent<Interface>();
-        canvas.SetActive(true);
-    }
-
-    /// <summary>
-    /// A named child with that component, as the scene or the item's prefab has it.
-    /// </summary>
-    private static T Add<T>(Transform parent, string path) where T : Component
-    {
-        foreach (string name in path.Split('/'))
-        {
-            Transform child = parent.Find(name);
-            if (child == null)
-            {
-                child = new GameObject(name, typeof(RectTransform)).transform;
-                child.SetParent(parent);
-            }
-            parent = child;
-        }
-        return parent.GetComponent<T>() != null ? parent.GetComponent<T>() : parent.gameObject.AddComponent<T>();
+        Scene.Interface().SetActive(true);
     }
 
     private static AuctionItem NewAuctionItem()
     {
         GameObject item = new GameObject("AuctionItem", typeof(RectTransform));
         item.AddComponent<Image>();
-        Add<RectTransform>(item.transform, "Car");
+        Scene.Add<RectTransform>(item.transform, "Car");
         foreach (string path in new string[4] { "Cash", "Points/Count", "Time", "Condition/Percent" })
-            Add<Text>(item.transform, path);
+            Scene.Add<Text>(item.transform, path);
         foreach (string service in new string[5] { "Wheel", "Engine", "Window", "Light", "Dashboard" })
-            Add<Text>(Add<Image>(item.transform, "Services/" + service).transform, "Count");
+            Scene.Add<Text>(Scene.Add<Image>(item.transform, "Services/" + service).transform, "Count");
         return item.AddComponent<AuctionItem>();
     }
 
@@ -59,10 +34,10 @@ public class ItemTests : TestBase
     {
         GameObject item = new GameObject("ChooseItem", typeof(RectTransform));
         item.AddComponent<Image>();
-        Add<Text>(item.transform, "Name");
-        Add<Text>(item.transform, "Price");
-        Add<Image>(item.transform, "Icon");
-        Add<Text>(item.transform, "Coins");
+        Scene.Add<Text>(item.transform, "Name");
+        Scene.Add<Text>(item.transform, "Price");
+        Scene.Add<Image>(item.transform, "Icon");
+        Scene.Add<Text>(item.transform, "Coins");
         return item.AddComponent<ChooseItem>();
     }
 

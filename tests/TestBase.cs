@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -26,6 +27,17 @@ public abstract class TestBase : IDisposable
         Career.mTools.Clear();
         Career.mToolboxSet = 1;
         Career.mVulcanizationSet = 1;
+        Order.mList.Clear();
+        Player.mCar = null;
+        Player.mTutorial = false;
+        Tutorial.mState = -1;
+        Tutorial.mTimeStart = 0;
+        Tutorial.mContinue = string.Empty;
+        Tutorial.mNext = string.Empty;
+        Tutorial.mActive = false;
+        // The tutorial's first step is the default of its private state, as in a new process.
+        FieldInfo next = typeof(Tutorial).GetField("mNextState", BindingFlags.NonPublic | BindingFlags.Static);
+        next.SetValue(null, Enum.ToObject(next.FieldType, 0));
         mDataPath = Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid().ToString("N"));
         Host.SetDataPath(mDataPath);
     }

@@ -17,4 +17,14 @@ namespace UnityEngine.UI
         {
         }
     }
+
+    public class Button : Behaviour
+    {
+        public bool interactable = true;
+    }
+
+    public class ScrollRect : Behaviour
+    {
+        public bool horizontal = true;
+    }
 }

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A line of the statistics panel.
+/// </summary>
+public class StatisticsItem : MonoBehaviour
+{
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// A unit in the detached and replace panels.
+/// </summary>
+public class UnitItem : MonoBehaviour
+{
+    [System.NonSerialized]
+    public UnitData mUnitData;
+}
