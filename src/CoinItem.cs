@@ -19,6 +19,11 @@ public class CoinItem : MonoBehaviour
         mButton.onClick.AddListener(onClick);
     }
 
+    private void Start()
+    {
+        Set();
+    }
+
     public void Set ()
     {
         mData = Payment.Get(Type);

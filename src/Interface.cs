@@ -15,6 +15,9 @@ public class Interface : MonoBehaviour
     public static PanelDetached mPanelDetached;
     public static PanelReplace mPanelReplace;
     public static PanelStatistics mPanelStatistics;
+    public static PanelFacebook mPanelFacebook;
+    public static PanelRank mPanelRank;
+    public static PanelGameSettings mPanelGameSettings;
     public static GameObject mPanelStartOrder;
     public static GameObject mPanelQuestion;
     public static GameObject mPanelRight;
@@ -35,6 +38,9 @@ public class Interface : MonoBehaviour
         mPanelDetached = transform.Find("PanelDetached").GetComponent<PanelDetached>();
         mPanelReplace = transform.Find("PanelReplace").GetComponent<PanelReplace>();
         mPanelStatistics = transform.Find("PanelStatistics").GetComponent<PanelStatistics>();
+        mPanelFacebook = transform.Find("PanelFacebook").GetComponent<PanelFacebook>();
+        mPanelRank = transform.Find("PanelRank").GetComponent<PanelRank>();
+        mPanelGameSettings = transform.Find("PanelGameSettings").GetComponent<PanelGameSettings>();
         mPanelStartOrder = transform.Find("PanelStartOrder").gameObject;
         mPanelQuestion = transform.Find("PanelQuestion").gameObject;
         mPanelRight = transform.Find("PanelRight").gameObject;

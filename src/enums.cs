@@ -480,3 +480,46 @@ public enum SoundType
 	Tap,
 	Popup
 }
+/// <summary>
+/// The store's products: six coin packs and the ad removal.
+/// </summary>
+public enum PaymentState
+{
+	None,
+	Coins_1,
+	Coins_2,
+	Coins_3,
+	Coins_4,
+	Coins_5,
+	Coins_6,
+	AdvertisementOff
+}
+/// <summary>
+/// The achievements, each with its Ach texts.
+/// </summary>
+public enum AchievementState
+{
+	Tasks,
+	Cash,
+	Coins,
+	PlayerPoints,
+	Services,
+	ServicesCar1,
+	ServicesCar2,
+	Auction,
+	Replaced,
+	Repaired,
+	Vulcanized,
+	ComputerRepaired,
+	AirRepaired,
+	RollsRepaired
+}
+/// <summary>
+/// The connection to a leaderboard service or to Facebook.
+/// </summary>
+public enum RankConnectionState
+{
+	Disconnected,
+	Connecting,
+	Connected
+}

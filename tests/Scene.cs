@@ -72,6 +72,20 @@ public static class Scene
         Buttons(ui, "PanelRight/ButtonBack", "PanelRight/ButtonDetached", "PanelRight/ButtonDelete", "PanelBottom/ButtonBack", "PanelBottom/ButtonHome");
         Buttons(ui, "PanelLeft/ButtonRemove", "PanelService/Coins", "PanelService/Services/Wheel", "PanelEndOrder/ButtonOk");
         Add<RectTransform>(ui, "TutorialArrow");
+        Add<Text>(ui, "PanelFacebook/State");
+        Add<Text>(ui, "PanelFacebook/Scores");
+        Add<PanelFacebook>(ui, "PanelFacebook");
+        Add<Text>(ui, "PanelRank/State");
+        Add<PanelRank>(ui, "PanelRank");
+        Add<RectTransform>(ui, "PanelGameSettings/RemoveAds");
+        Add<PanelGameSettings>(ui, "PanelGameSettings");
+        foreach (PaymentState type in new PaymentState[2] { PaymentState.Coins_1, PaymentState.Coins_2 })
+        {
+            Transform coins = Add<Button>(ui, "PanelShop/" + type).transform;
+            Add<Text>(coins, "Price");
+            Add<Text>(coins, "Count");
+            Add<CoinItem>(ui, "PanelShop/" + type).Type = type;
+        }
 
         canvas.AddComponent<Interface>();
         return canvas;

@@ -35,6 +35,17 @@ public abstract class TestBase : IDisposable
         Tutorial.mContinue = string.Empty;
         Tutorial.mNext = string.Empty;
         Tutorial.mActive = false;
+        Payment.mList.Clear();
+        AchievementData.mList.Clear();
+        Achievement.mList.Clear();
+        Achievement.mHighscore.mCount = 0;
+        Native.mConsuming.Clear();
+        Player.mCoins = 0;
+        Player.mFacebook = false;
+        Player.mRank = false;
+        Player.mAdvertising = true;
+        UnityNative.mAdLoaded = false;
+        UnityNative.mAchievementsLoaded = false;
         // The tutorial's first step is the default of its private state, as in a new process.
         FieldInfo next = typeof(Tutorial).GetField("mNextState", BindingFlags.NonPublic | BindingFlags.Static);
         next.SetValue(null, Enum.ToObject(next.FieldType, 0));

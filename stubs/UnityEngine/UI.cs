@@ -21,6 +21,7 @@ namespace UnityEngine.UI
     public class Button : Behaviour
     {
         public bool interactable = true;
+        public UnityEngine.Events.UnityEvent onClick = new UnityEngine.Events.UnityEvent();
     }
 
     public class ScrollRect : Behaviour
