@@ -9,22 +9,6 @@ public class CareerTests : TestBase
         new GameObject("Game").AddComponent<Game>();
     }
 
-    /// <summary>
-    /// A fresh start: the game's lists emptied, as a new process has them, then the start's calls.
-    /// </summary>
-    private void Restart()
-    {
-        Host.Clear();
-        CarData.mList.Clear();
-        LicenceData.mList.Clear();
-        ToolData.mList.Clear();
-        Career.mLicences.Clear();
-        Career.mTools.Clear();
-        Career.mToolboxSet = 1;
-        Career.mVulcanizationSet = 1;
-        Start();
-    }
-
     private void Write(string text)
     {
         Directory.CreateDirectory(mDataPath);
@@ -40,7 +24,8 @@ public class CareerTests : TestBase
         Career.mVulcanizationSet = 3;
         Career.Save();
 
-        Restart();
+        Reset();
+        Start();
 
         Assert.True(Career.CheckLicenceBought(CarState.Car_2));
         Assert.True(Career.GetTool("Vulcanization3").mBought);

@@ -15,6 +15,15 @@ public abstract class TestBase : IDisposable
 {
     protected TestBase()
     {
+        mDataPath = Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid().ToString("N"));
+        Reset();
+    }
+
+    /// <summary>
+    /// The engine and the game's lists as a new process has them; the data folder stays.
+    /// </summary>
+    protected void Reset()
+    {
         Host.Clear();
         Host.SetPlatform(RuntimePlatform.LinuxPlayer);
         Host.SetLanguage(SystemLanguage.English);
@@ -49,7 +58,6 @@ public abstract class TestBase : IDisposable
         // The tutorial's first step is the default of its private state, as in a new process.
         FieldInfo next = typeof(Tutorial).GetField("mNextState", BindingFlags.NonPublic | BindingFlags.Static);
         next.SetValue(null, Enum.ToObject(next.FieldType, 0));
-        mDataPath = Path.Combine(Path.GetTempPath(), "tests-" + Guid.NewGuid().ToString("N"));
         Host.SetDataPath(mDataPath);
     }
 
