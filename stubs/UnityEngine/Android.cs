@@ -10,7 +10,7 @@ namespace UnityEngine
 
     public class AndroidJavaObject
     {
-        private string mClassName;
+        protected string mClassName;
 
         public AndroidJavaObject(string className, params object[] args)
         {
@@ -30,16 +30,13 @@ namespace UnityEngine
 
     public class AndroidJavaClass : AndroidJavaObject
     {
-        private string mName;
-
         public AndroidJavaClass(string className) : base(className)
         {
-            mName = className;
         }
 
         public FieldType GetStatic<FieldType>(string fieldName)
         {
-            return (FieldType)(object)new AndroidJavaObject(mName + "." + fieldName);
+            return (FieldType)(object)new AndroidJavaObject(mClassName + "." + fieldName);
         }
     }
 }
