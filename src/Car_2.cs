@@ -52,7 +52,7 @@ public class Car_2 : CarData
         mUnits.Add(new UnitData("T2_K3_Amortyzator2LB", "Y", string.Empty, "O", 8, 400, WrenchState.Socket_17, "T2K32", TranslateState.PartK11, "T2_K_Amortyzator2LB"));
         mUnits.Add(new UnitData("T2_K3_AmortyzatorP", "Y", string.Empty, "O", 7, 350, WrenchState.Socket_17, "T2K33", TranslateState.PartK13, "T2_K_AmortyzatorP"));
         mUnits.Add(new UnitData("T2_K3_BebenHamulcowy:BH2", "X", "T2_K3_KoloS", "KLMN", 5, 300, WrenchState.Normal_14, "T2K34", TranslateState.PartK4, "T2_K_BebenHamulcowy"));
-        mUnits.Add(new UnitData("T2_K3_CylinderHamulcowy:CH2", "X", "T2_K3_BebenHamulcowy|T2_K3_SzczekaA|T2_K3_SzczekaB", "LMN", 4, 150, WrenchState.Normal_8, "T2K35", TranslateState.PartK5, "T2_K_CylinderHamulcowy"));
+        mUnits.Add(new UnitData("T2_K3_CylinderHamulcowy:CH2", "X", "T2_K3_BebenHamulcowy|T2_K3_SzczekaA|T2_K3_SzczekaB", "KLMN", 4, 150, WrenchState.Normal_8, "T2K35", TranslateState.PartK5, "T2_K_CylinderHamulcowy"));
         mUnits.Add(new UnitData("T2_K3_KoloS", "X", string.Empty, "L", 4, 2700, WrenchState.Socket_19, "T2K36", TranslateState.PartK12, "T2_K_Kolo"));
         // Positions K3 and K4 use the T brake actuator with PartK9, while K1 and K2 use the P
         // actuator with PartK8.

@@ -131,9 +131,9 @@ public class LocalizationGerman : Localization
         mText[71] = "Möchtest du die früher gekauften Sachen wiederherstellen?";
         mText[72] = "Ich lade dich zu diesem Spiel ein!";
         mText[73] = "Lad deine Bekannten zum Spiel ein!";
-        mText[74] = "Lizenz/nGalteto Phoenix";
+        mText[74] = "Lizenz\nGalteto Phoenix";
         mText[75] = "Berechtigt zur Wartung von LkWs des Typs Galteto Phoenix.";
-        mText[76] = "Lizenz/nGalteto Sport";
+        mText[76] = "Lizenz\nGalteto Sport";
         mText[77] = "Berechtigt zur Wartung von LkWs des Typs Galteto Sport.";
 
         mText[78] = "Die Grund-Werkstatt";

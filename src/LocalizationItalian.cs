@@ -128,7 +128,7 @@ public class LocalizationItalian : Localization
 		mText[73] = "Invita i tuoi amici al gioco!";
 		mText[74] = "Licenza\nTatra Phoenix";
 		mText[75] = "Autorizza l’assistenza per camion di tipo Tatra Phoenix";
-		mText[76] = "Licenza\nTarta Sport";
+		mText[76] = "Licenza\nTatra Sport";
 		mText[77] = "Autorizza l’assistenza per camion di tipo Tatra Sport";
 		mText[78] = "Officina di base";
 		mText[79] = "Qui inizi la carriera da meccanico.\nIn bocca al lupo!";

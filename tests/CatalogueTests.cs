@@ -92,6 +92,9 @@ public class CatalogueTests : TestBase
         Assert.Equal(TranslateState.PartS36, car.GetUnit("T1_S_Rozrusznik").mUnitName);
         foreach (UnitData unit in car.mUnits)
             foreach (string detached in unit.mDetached)
+            {
                 Assert.NotNull(car.GetUnit(detached));
+                Assert.StartsWith(unit.mName.Substring(0, unit.mName.IndexOf('_', 3) + 1), detached);
+            }
     }
 }
