@@ -14,22 +14,22 @@ public class LocalizationEnglish : Localization
     {
         mText[(int)TranslateState.ShortInfo] = "Car Mechanic Simulator 2016 is a must-play game for all fans of motorization.";
         mText[(int)TranslateState.Info] = "See for yourself that the job of a car mechanic is very interesting.";
-        // The bullet lines are appended with += and no separator. They run on directly after the
-        // previous text, with no line break.
-        mText[(int)TranslateState.Info] += "– Perform repairs and gain experience";
-        mText[(int)TranslateState.Info] += "– Buy licenses to repair new cars";
-        mText[(int)TranslateState.Info] += "– Participate in auctions to buy used cars";
-        mText[(int)TranslateState.Info] += "– Improve your workshop, its equipment, and tools";
-        mText[(int)TranslateState.Info] += "– Choose the most suitable tasks out of many available";
-        mText[(int)TranslateState.Info] += "– Replace or fix damaged car parts";
-        mText[(int)TranslateState.Info] += "– Finish special tasks and obtain rewards";
+        // The bullet lines are appended with += and no separator. Each starts on a new line with
+        // its own line break.
+        mText[(int)TranslateState.Info] += "\n– Perform repairs and gain experience";
+        mText[(int)TranslateState.Info] += "\n– Buy licenses to repair new cars";
+        mText[(int)TranslateState.Info] += "\n– Participate in auctions to buy used cars";
+        mText[(int)TranslateState.Info] += "\n– Improve your workshop, its equipment, and tools";
+        mText[(int)TranslateState.Info] += "\n– Choose the most suitable tasks out of many available";
+        mText[(int)TranslateState.Info] += "\n– Replace or fix damaged car parts";
+        mText[(int)TranslateState.Info] += "\n– Finish special tasks and obtain rewards";
         // Still appending to infoText, so this heading joins the same single string.
-        mText[(int)TranslateState.Info] += "Game features:";
-        mText[(int)TranslateState.Info] += "– 7 basic cars";
-        mText[(int)TranslateState.Info] += "– 2 different workshops and 24 possible upgrades";
-        mText[(int)TranslateState.Info] += "– Over 200 various parts";
-        mText[(int)TranslateState.Info] += "– An unlimited number of tasks to complete";
-        mText[(int)TranslateState.Info] += "– An unlimited number of special tasks";
+        mText[(int)TranslateState.Info] += "\nGame features:";
+        mText[(int)TranslateState.Info] += "\n– 7 basic cars";
+        mText[(int)TranslateState.Info] += "\n– 2 different workshops and 24 possible upgrades";
+        mText[(int)TranslateState.Info] += "\n– Over 200 various parts";
+        mText[(int)TranslateState.Info] += "\n– An unlimited number of tasks to complete";
+        mText[(int)TranslateState.Info] += "\n– An unlimited number of special tasks";
         // This is a keyword list rather than a sentence. It has no end punctuation.
         mText[(int)TranslateState.Keys] = "car, mechanic, simulator, garage, gearhead, repair, fix";
         mText[(int)TranslateState.Loading] = "Loading...";

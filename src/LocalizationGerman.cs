@@ -30,19 +30,19 @@ public class LocalizationGerman : Localization
         // Each += appends to the text slot 2 already holds, with no separator added. Slot 2 must
         // therefore be assigned on the line above before any of these run, and their order is the
         // order the lines appear in the final text.
-        mText[2] += "- Mach die Reparaturen und gewinne Erfahrung";
-        mText[2] += "- Kauf die Lizenz für die Reparaturen der neuen Autos";
-        mText[2] += "- Niimm an einer Auktion der ausgedienten Autos teil";
-        mText[2] += "- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
-        mText[2] += "- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
-        mText[2] += "- Wechsle aus oder reparier beschädigte Autoteile";
-        mText[2] += "- Erfüll spezielle Aufgaben und bekomme einen Preis";
-        mText[2] += "Im Spiel findest du:";
-        mText[2] += "- 7 Hauptautos";
-        mText[2] += "- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
-        mText[2] += "- Über 200 verschiedene Teile";
-        mText[2] += "- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
-        mText[2] += "- Unbegrenzte Anzahl von speziellen Aufgaben";
+        mText[2] += "\n- Mach die Reparaturen und gewinne Erfahrung";
+        mText[2] += "\n- Kauf die Lizenz für die Reparaturen der neuen Autos";
+        mText[2] += "\n- Niimm an einer Auktion der ausgedienten Autos teil";
+        mText[2] += "\n- Verbesser deine Werkstatt,dessen Ausrüstung und Werkzeuge";
+        mText[2] += "\n- Wähl aus vielen verfügbaren Aufträgen, die dich interessieren";
+        mText[2] += "\n- Wechsle aus oder reparier beschädigte Autoteile";
+        mText[2] += "\n- Erfüll spezielle Aufgaben und bekomme einen Preis";
+        mText[2] += "\nIm Spiel findest du:";
+        mText[2] += "\n- 7 Hauptautos";
+        mText[2] += "\n- 2 verschiedene Werkstätte und 24 Möglichkeiten der Modernisierung";
+        mText[2] += "\n- Über 200 verschiedene Teile";
+        mText[2] += "\n- Unbegrenzte Anzahl von Aufträgen zur Erfüllung";
+        mText[2] += "\n- Unbegrenzte Anzahl von speziellen Aufgaben";
 
         // This slot is a single comma-separated list of words kept in English, unlike the slots
         // around it. Anything that reads it as a list splits on the commas, so a comma inside one

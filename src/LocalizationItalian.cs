@@ -25,23 +25,22 @@ public class LocalizationItalian : Localization
 		// Prepare a second time rebuilds the description instead of appending a second copy to the
 		// first.
 		mText[2] = "Vedi come può essere affascinante il lavoro di un meccanico.";
-		// The pieces are joined with no separator. The stored text therefore runs each "- ..."
-		// item straight on from the previous sentence, with no space or line break between them.
-		// Any layout has to come from the strings themselves.
-		mText[2] += "- fai le riparazioni e guadagna l’esperienza";
-		mText[2] += "- compra le licenze sulle riparazioni delle macchine nuove";
-		mText[2] += "- partecipa alle aste delle macchine usate";
+		// The pieces are joined with no separator. Each "- ..." item therefore starts with its own
+		// line break. Any layout has to come from the strings themselves.
+		mText[2] += "\n- fai le riparazioni e guadagna l’esperienza";
+		mText[2] += "\n- compra le licenze sulle riparazioni delle macchine nuove";
+		mText[2] += "\n- partecipa alle aste delle macchine usate";
 		// The space after "\n" makes the second line start with a space when shown.
-		mText[2] += "- migliora la tua officina, l’attrezzatura e gli strumenti";
-		mText[2] += "- tra molte commissioni disponibili scegli quelle che ti interessano di più";
-		mText[2] += "- sostituisci o ripara i pezzi rotti delle macchine";
-		mText[2] += "- svolgi le missioni speciali e vinci i premi";
-		mText[2] += "Troverai nel gioco:";
-		mText[2] += "- 7 macchine di base";
-		mText[2] += "- 2 officine diverse e 24 possibilità per modernizzarle";
-		mText[2] += "- più di 200 pezzi diversi";
-		mText[2] += "- una quantità illimitata di commissioni da completare";
-		mText[2] += "- una quantità illimitata di missioni speciali";
+		mText[2] += "\n- migliora la tua officina, l’attrezzatura e gli strumenti";
+		mText[2] += "\n- tra molte commissioni disponibili scegli quelle che ti interessano di più";
+		mText[2] += "\n- sostituisci o ripara i pezzi rotti delle macchine";
+		mText[2] += "\n- svolgi le missioni speciali e vinci i premi";
+		mText[2] += "\nTroverai nel gioco:";
+		mText[2] += "\n- 7 macchine di base";
+		mText[2] += "\n- 2 officine diverse e 24 possibilità per modernizzarle";
+		mText[2] += "\n- più di 200 pezzi diversi";
+		mText[2] += "\n- una quantità illimitata di commissioni da completare";
+		mText[2] += "\n- una quantità illimitata di missioni speciali";
 		// Left in English on purpose as a comma-separated keyword list. Unlike the other slots, it
 		// is not display text.
 		mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";

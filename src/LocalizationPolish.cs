@@ -33,18 +33,18 @@ public class LocalizationPolish : Localization
         // Index 2 is built in order: each += appends straight onto the text so far, with no
         // separator added between the pieces.
         mText[2] = "Przekonaj się jak pasjonująca jest praca mechanika samochodowego.";
-        mText[2] += "- Wykonuj naprawy i zdobywaj doświadczenie";
-        mText[2] += "- Kupuj licencje na naprawy nowych ciężarówek";
-        mText[2] += "- Weź udział w aukcjach używanych ciężarówek";
-        mText[2] += "- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
-        mText[2] += "- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
-        mText[2] += "- Wymieniaj lub naprawiaj uszkodzone części ciężarówek";
-        mText[2] += "- Wykonuj zadania specjalne i odbieraj nagrody";
-        mText[2] += "W grze znajdziesz:";
-        mText[2] += "- 2 ciężarówki";
-        mText[2] += "- Ponad 100 różnych części";
-        mText[2] += "- Nieograniczoną liczbę zleceń do wykonania";
-        mText[2] += "- Nieograniczoną liczbę zadań specjalnych";
+        mText[2] += "\n- Wykonuj naprawy i zdobywaj doświadczenie";
+        mText[2] += "\n- Kupuj licencje na naprawy nowych ciężarówek";
+        mText[2] += "\n- Weź udział w aukcjach używanych ciężarówek";
+        mText[2] += "\n- Ulepszaj swój warsztat, jego wyposażenie i narzędzia";
+        mText[2] += "\n- Wybieraj interesujące Cię zlecenia z wielu dostępnych";
+        mText[2] += "\n- Wymieniaj lub naprawiaj uszkodzone części ciężarówek";
+        mText[2] += "\n- Wykonuj zadania specjalne i odbieraj nagrody";
+        mText[2] += "\nW grze znajdziesz:";
+        mText[2] += "\n- 2 ciężarówki";
+        mText[2] += "\n- Ponad 100 różnych części";
+        mText[2] += "\n- Nieograniczoną liczbę zleceń do wykonania";
+        mText[2] += "\n- Nieograniczoną liczbę zadań specjalnych";
         // Index 3 is a comma-separated list of English keywords, not Polish text, so it is left
         // untranslated.
         mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";

@@ -23,19 +23,19 @@ public class LocalizationRussian : Localization
         Localization.mText[2] = "Убедись, какой увлекательной является работа автомобильного механика.";
         // Each line is appended directly after the previous one, with no separator added here. Any
         // line break between items must be part of the strings themselves.
-        Localization.mText[2]+= "- Выполняй ремонты и приобретай опыт";
-        Localization.mText[2]+= "- Покупай лицензии на ремонт новых автомобилей";
-        Localization.mText[2]+= "- Участвуй в аукционах подержанных автомобилей";
-        Localization.mText[2]+= "- Улучшай свою мастерскую, ее оборудование и инструменты";
-        Localization.mText[2]+= "- Выбирай интересующие Тебя поручения из множества доступных";
-        Localization.mText[2]+= "- Обменивай или ремонтируй поврежденные части автомобилей";
-        Localization.mText[2]+= "- Выполняй специальные задания и получай награды";
-        Localization.mText[2]+= "В игре Ты найдешь:";
-        Localization.mText[2]+= "- 7 основных автомобилей";
-        Localization.mText[2]+= "- 2 разные мастерские и 24 возможности их модернизации";
-        Localization.mText[2]+= "- Свыше 200 разных частей";
-        Localization.mText[2]+= "- Неограниченное количество поручений для выполнения";
-        Localization.mText[2]+= "- Неограниченное количество специальных заданий";
+        Localization.mText[2]+= "\n- Выполняй ремонты и приобретай опыт";
+        Localization.mText[2]+= "\n- Покупай лицензии на ремонт новых автомобилей";
+        Localization.mText[2]+= "\n- Участвуй в аукционах подержанных автомобилей";
+        Localization.mText[2]+= "\n- Улучшай свою мастерскую, ее оборудование и инструменты";
+        Localization.mText[2]+= "\n- Выбирай интересующие Тебя поручения из множества доступных";
+        Localization.mText[2]+= "\n- Обменивай или ремонтируй поврежденные части автомобилей";
+        Localization.mText[2]+= "\n- Выполняй специальные задания и получай награды";
+        Localization.mText[2]+= "\nВ игре Ты найдешь:";
+        Localization.mText[2]+= "\n- 7 основных автомобилей";
+        Localization.mText[2]+= "\n- 2 разные мастерские и 24 возможности их модернизации";
+        Localization.mText[2]+= "\n- Свыше 200 разных частей";
+        Localization.mText[2]+= "\n- Неограниченное количество поручений для выполнения";
+        Localization.mText[2]+= "\n- Неограниченное количество специальных заданий";
         // These search keywords stay in English and are comma separated. Changing them to Russian
         // would change what this slot holds.
         Localization.mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";

@@ -24,19 +24,19 @@ public class LocalizationSpanish : Localization {
         mText[2] = "Comprueba que apasionante es el trabajo del mecánico de coches.";
         // Each += appends directly to the previous text with no separator added. Any line break or
         // space between items has to be written into the strings themselves.
-        mText[2] += "- Repara los coches y adquiere la experiencia";
-        mText[2] += "- Adquiere las licencias  para arreglar coches nuevos";
-        mText[2] += "- Participa en las subastas de coches de segunda mano";
-        mText[2] += "- Mejora tu taller, su equipamiento y herramienta";
-        mText[2] += "- Escoge entre la gran variedad de opciones, los encargos que te interesen";
-        mText[2] += "- Sustituye y repara las piezas dañadas del coche";
-        mText[2] += "- Realiza tareas especiales y recibe el premio";
-        mText[2] += "El juego incluye:";
-        mText[2] += "- 7 coches básicos";
-        mText[2] += "- 2 talleres diferentes con 24 posibilidades de modernización";
-        mText[2] += "- más de 200 piezas diferentes";
-        mText[2] += "- número incontable de pedidos por realizar";
-        mText[2] += "- número incontable de las tareas especiales";
+        mText[2] += "\n- Repara los coches y adquiere la experiencia";
+        mText[2] += "\n- Adquiere las licencias  para arreglar coches nuevos";
+        mText[2] += "\n- Participa en las subastas de coches de segunda mano";
+        mText[2] += "\n- Mejora tu taller, su equipamiento y herramienta";
+        mText[2] += "\n- Escoge entre la gran variedad de opciones, los encargos que te interesen";
+        mText[2] += "\n- Sustituye y repara las piezas dañadas del coche";
+        mText[2] += "\n- Realiza tareas especiales y recibe el premio";
+        mText[2] += "\nEl juego incluye:";
+        mText[2] += "\n- 7 coches básicos";
+        mText[2] += "\n- 2 talleres diferentes con 24 posibilidades de modernización";
+        mText[2] += "\n- más de 200 piezas diferentes";
+        mText[2] += "\n- número incontable de pedidos por realizar";
+        mText[2] += "\n- número incontable de las tareas especiales";
         // These keywords are in English while the other slots are Spanish. Keep them as a
         // comma-separated list.
         mText[3] = "car, mechanic, simulator, garage, gearhead, repair, fix";
