@@ -14,8 +14,8 @@ public class LocalizationEnglish : Localization
     {
         mText[(int)TranslateState.ShortInfo] = "Car Mechanic Simulator 2016 is a must-play game for all fans of motorization.";
         mText[(int)TranslateState.Info] = "See for yourself that the job of a car mechanic is very interesting.";
-        // The bullet lines are appended with += and no separator. Each starts on a new line with
-        // its own line break.
+        // The bullet lines are appended with += and no separator added, so each string starts
+        // with its own line break.
         mText[(int)TranslateState.Info] += "\n– Perform repairs and gain experience";
         mText[(int)TranslateState.Info] += "\n– Buy licenses to repair new cars";
         mText[(int)TranslateState.Info] += "\n– Participate in auctions to buy used cars";
